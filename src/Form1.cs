@@ -72,20 +72,20 @@ namespace TPCourse05
                 FileSystem.FileClose(1);
             }
 
-            RichTextBox1.Text = "Mx(kNm)\r========\r";
+            RichTextBox1.Text = "Mx(kNm)\n========\n";
             for (int i = 1; i <= ArithmosDomikonStoixeion; i++)
             {
-                RichTextBox1.Text = RichTextBox1.Text + Conversions.ToString(Mx[i]) + "\r";
+                RichTextBox1.Text = RichTextBox1.Text + Conversions.ToString(Mx[i]) + "\n";
             }
-            RichTextBox1.Text = RichTextBox1.Text + "\rMz(kNm)\r========\r";
+            RichTextBox1.Text = RichTextBox1.Text + "\nMz(kNm)\n========\n";
             for (int i = 1; i <= ArithmosDomikonStoixeion; i++)
             {
-                RichTextBox1.Text = RichTextBox1.Text + Conversions.ToString(Mz[i]) + "\r";
+                RichTextBox1.Text = RichTextBox1.Text + Conversions.ToString(Mz[i]) + "\n";
             }
-            RichTextBox1.Text = RichTextBox1.Text + "\rN(kN)\r========\r";
+            RichTextBox1.Text = RichTextBox1.Text + "\nN(kN)\n========\n";
             for (int i = 1; i <= ArithmosDomikonStoixeion; i++)
             {
-                RichTextBox1.Text = RichTextBox1.Text + Conversions.ToString(N[i]) + "\r";
+                RichTextBox1.Text = RichTextBox1.Text + Conversions.ToString(N[i]) + "\n";
             }        
         }
 
