@@ -155,6 +155,7 @@ namespace TPCourse05
             _ToolStrip1 = new System.Windows.Forms.ToolStrip();
             _ToolStripButton1 = new System.Windows.Forms.ToolStripButton();
             _ToolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            _ToolStripButton2.Click += ToolStripButton2_Click;
             _ToolStripButton3 = new System.Windows.Forms.ToolStripButton();
             _ToolStripButton4 = new System.Windows.Forms.ToolStripButton();
             _ToolStripButton5 = new System.Windows.Forms.ToolStripButton();
@@ -917,7 +918,16 @@ namespace TPCourse05
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (_ToolStripButton2 != null)
+                {
+                    _ToolStripButton2.Click -= ToolStripButton2_Click;
+                }
+
                 _ToolStripButton2 = value;
+                if (_ToolStripButton2 != null)
+                {
+                    _ToolStripButton2.Click += ToolStripButton2_Click;
+                }
             }
         }
 
