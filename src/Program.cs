@@ -8,7 +8,6 @@ namespace TPCourse05
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
             Application.Run(new Form1());
         }
     }
