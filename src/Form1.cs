@@ -36,7 +36,7 @@ namespace TPCourse05
             if (SaveFileDialog1.FileName != "")
             {
                 FileSystem.FileOpen(1, SaveFileDialog1.FileName, OpenMode.Output);
-                FileSystem.PrintLine(1, FileSystem.TAB(1), "Αριθμός δομικών στοιχείων = "  + TextBox1.Text);
+                FileSystem.PrintLine(1, FileSystem.TAB(1), "Αριθμός δομικών στοιχείων = "  + ArithmosDomikonStoixeion);
                 FileSystem.PrintLine(1, "εγγραφή Mx (kNm), Mz (kNm), N(kN) ανά τριάδες σε μια στήλη");
                 for (int i = 1; i <= ArithmosDomikonStoixeion; i++)
                 {
@@ -58,10 +58,11 @@ namespace TPCourse05
             {
                 FileSystem.FileOpen(1, OpenFileDialog1.FileName, OpenMode.Input);
                 int i;
-                ArithmosDomikonStoixeion = Conversions.ToInteger(TextBox1.Text);
                 for (i = 1; i <= 2; i++)
                 {
                     string A = FileSystem.LineInput(1);
+                    if (i == 1)
+                        ArithmosDomikonStoixeion = Conversions.ToInteger(A.Substring(A.IndexOf("=") + 1));
                 }
                 for (i = 1; i <= ArithmosDomikonStoixeion; i++)
                 {

@@ -59,7 +59,6 @@ namespace TPCourse05.Tests
         {
             form = Start();
             form.TrackBar1.Value = count;
-            form.TextBox1.Text = count.ToString();
             form.Button1.PerformClick();
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ent");
             var shown = form;
@@ -111,7 +110,6 @@ namespace TPCourse05.Tests
             using (saver)
             using (var form = Start())
             {
-                form.TextBox1.Text = "195";
                 Answer(() => form.ΆνοιγμαToolStripMenuItem.PerformClick(), path);
                 var expected = new List<string>();
                 foreach (var block in new[] { "Mx", "Mz", "N" })
