@@ -31,6 +31,7 @@ namespace TPCourse05
         private void ΑποθήκευσηToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog1.Filter = "Αρχεία εντατικών μεγεθών (*.ent)|*.ent";
+            SaveFileDialog1.FileName = "";
             SaveFileDialog1.ShowDialog();
 
             if (SaveFileDialog1.FileName != "")

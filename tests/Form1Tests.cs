@@ -12,7 +12,8 @@ namespace TPCourse05.Tests
     public class Form1Tests
     {
         // Runs a click and answers what it opens, as a user would: under Mono the file
-        // dialog and each message box are forms in Application.OpenForms.
+        // dialog and each message box are forms in Application.OpenForms. With no file
+        // name the file dialog is cancelled.
         static List<string> Answer(Action click, string fileName = null)
         {
             var messages = new List<string>();
@@ -33,7 +34,7 @@ namespace TPCourse05.Tests
                         continue;
                     }
                     f.Controls.OfType<ComboBox>().First(c => Math.Abs(c.Top - label.Top) < label.Height).Text = fileName;
-                    f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    f.Controls.OfType<Button>().First(b => fileName == null ? b.Text == "Cancel" : b.Text == "Save" || b.Text == "Open").PerformClick();
                 }
             };
             timer.Start();
@@ -98,6 +99,10 @@ namespace TPCourse05.Tests
                 Assert.Equal(Values(form, "Mx", 192)[191], Conversions.ToDouble(lines[2 + 3 * 191]));
                 Assert.Equal(Values(form, "Mz", 192)[191], Conversions.ToDouble(lines[3 + 3 * 191]));
                 Assert.Equal(Values(form, "N", 192)[191], Conversions.ToDouble(lines[4 + 3 * 191]));
+
+                form.Button1.PerformClick();
+                Answer(() => form.ΑποθήκευσηToolStripMenuItem.PerformClick());
+                Assert.Equal(lines, File.ReadAllLines(path));
                 File.Delete(path);
             }
         }
