@@ -58,20 +58,26 @@ namespace TPCourse05
             if (OpenFileDialog1.FileName != "")
             {
                 FileSystem.FileOpen(1, OpenFileDialog1.FileName, OpenMode.Input);
-                int i;
-                for (i = 1; i <= 2; i++)
+                try
                 {
-                    string A = FileSystem.LineInput(1);
-                    if (i == 1)
-                        ArithmosDomikonStoixeion = Conversions.ToInteger(A.Substring(A.IndexOf("=") + 1));
+                    int i;
+                    for (i = 1; i <= 2; i++)
+                    {
+                        string A = FileSystem.LineInput(1);
+                        if (i == 1)
+                            ArithmosDomikonStoixeion = Conversions.ToInteger(A.Substring(A.IndexOf("=") + 1));
+                    }
+                    for (i = 1; i <= ArithmosDomikonStoixeion; i++)
+                    {
+                        Mx[i] = Conversions.ToDouble(FileSystem.LineInput(1));
+                        Mz[i] = Conversions.ToDouble(FileSystem.LineInput(1));
+                        N[i] = Conversions.ToDouble(FileSystem.LineInput(1));
+                    }
                 }
-                for (i = 1; i <= ArithmosDomikonStoixeion; i++)
+                finally
                 {
-                    Mx[i] = Conversions.ToDouble(FileSystem.LineInput(1));
-                    Mz[i] = Conversions.ToDouble(FileSystem.LineInput(1));
-                    N[i] = Conversions.ToDouble(FileSystem.LineInput(1));
+                    FileSystem.FileClose(1);
                 }
-                FileSystem.FileClose(1);
             }
 
             RichTextBox1.Text = "Mx(kNm)\n========\n";
