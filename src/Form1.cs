@@ -63,9 +63,9 @@ namespace TPCourse05
                     int i;
                     for (i = 1; i <= 2; i++)
                     {
-                        string A = FileSystem.LineInput(1);
+                        string line = FileSystem.LineInput(1);
                         if (i == 1)
-                            ArithmosDomikonStoixeion = Conversions.ToInteger(A.Substring(A.IndexOf("=") + 1));
+                            ArithmosDomikonStoixeion = Conversions.ToInteger(line.Substring(line.IndexOf("=") + 1));
                     }
                     for (i = 1; i <= ArithmosDomikonStoixeion; i++)
                     {
